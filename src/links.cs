@@ -60,6 +60,7 @@ public class links : MonoBehaviour
 
 	void Start()
 	{
+		if (Application.platform == RuntimePlatform.IPhonePlayer) return;
 		if (plate_form == game_for.android)
 		{
 			rate_us_link = android_app_link;

@@ -20,4 +20,14 @@ public class LinksTests
 		Assert.Equal("amzn://apps/android?p=YOUR_PACKAGE_NAME", links.rate_us_link);
 		Assert.Equal("amzn://apps/android?p=YOUR_PACKAGE_NAME&showAll=1", links.more_games_link);
 	}
+
+	[Fact]
+	public void IPhoneKeepsAppStoreLinks()
+	{
+		Application.platform = RuntimePlatform.IPhonePlayer;
+		Program.WakeAndStart(new links { plate_form = links.game_for.android, ios_rate_app = "111", ios_more_app = "222" });
+		Assert.Equal("itms-apps://itunes.apple.com/app/id111", links.rate_us_link);
+		Assert.Equal("itms-apps://itunes.apple.com/app/id222", links.more_games_link);
+		Assert.Equal("itms-apps://itunes.apple.com/app/id222", links.more_games_link1);
+	}
 }
